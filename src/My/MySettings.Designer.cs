@@ -56,3 +56,8 @@ internal sealed class MySettings : global::System.Configuration.ApplicationSetti
 
     private static MySettings defaultInstance = (MySettings)global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings());
 }
+
+internal static class MySettingsProperty
+{
+    internal static MySettings Settings => MySettings.Default;
+}

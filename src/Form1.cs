@@ -22,11 +22,9 @@ public partial class Form1 : Form
     {
         try
         {
-            double number;
-            string input = txtInput.Text;
             // Parsing uses the current culture's decimal separator. Empty text throws a
             // FormatException, which is caught below.
-            number = Convert.ToDouble(input);
+            double number = Convert.ToDouble(txtInput.Text);
             lblAnswer.Text = "The absolute value is " + Conversions.ToString(Math.Abs(number));
         }
         catch (Exception ex)
@@ -43,9 +41,7 @@ public partial class Form1 : Form
     {
         try
         {
-            double number;
-            string input = txtInput.Text;
-            number = Convert.ToDouble(input);
+            double number = Convert.ToDouble(txtInput.Text);
             // A negative number does not throw here. Math.Sqrt returns NaN, so the label shows NaN
             // instead of the warning.
             lblAnswer.Text = "The Square root is " + Conversions.ToString(Math.Sqrt(number));
@@ -62,9 +58,7 @@ public partial class Form1 : Form
     {
         try
         {
-            double number;
-            string input = txtInput.Text;
-            number = Convert.ToDouble(input);
+            double number = Convert.ToDouble(txtInput.Text);
             // If the text parses to NaN, Math.Sign throws ArithmeticException, which is caught and
             // shown as the warning.
             if (Math.Sign(number) > 0)
@@ -88,9 +82,7 @@ public partial class Form1 : Form
     {
         try
         {
-            double number;
-            string input = txtInput.Text;
-            number = Convert.ToDouble(input);
+            double number = Convert.ToDouble(txtInput.Text);
             // An empty or cancelled input box gives an empty string, which Convert.ToInt16
             // rejects. Math.Round throws for places outside 0 to 15. Both cases end in the catch
             // below. For example, 3.14159 with 2 places shows 3.14.

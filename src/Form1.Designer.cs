@@ -166,16 +166,16 @@ public partial class Form1 : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value1 = new EventHandler(AbsoluteValueToolStripMenuItem_Click);
+            EventHandler handler = new EventHandler(AbsoluteValueToolStripMenuItem_Click);
             if (_AbsoluteValueToolStripMenuItem is not null)
             {
-                _AbsoluteValueToolStripMenuItem.Click -= value1;
+                _AbsoluteValueToolStripMenuItem.Click -= handler;
             }
 
             _AbsoluteValueToolStripMenuItem = value;
             if (_AbsoluteValueToolStripMenuItem is not null)
             {
-                _AbsoluteValueToolStripMenuItem.Click += value1;
+                _AbsoluteValueToolStripMenuItem.Click += handler;
             }
         }
     }
@@ -195,16 +195,16 @@ public partial class Form1 : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value1 = new EventHandler(SquareRootToolStripMenuItem_Click);
+            EventHandler handler = new EventHandler(SquareRootToolStripMenuItem_Click);
             if (_SquareRootToolStripMenuItem is not null)
             {
-                _SquareRootToolStripMenuItem.Click -= value1;
+                _SquareRootToolStripMenuItem.Click -= handler;
             }
 
             _SquareRootToolStripMenuItem = value;
             if (_SquareRootToolStripMenuItem is not null)
             {
-                _SquareRootToolStripMenuItem.Click += value1;
+                _SquareRootToolStripMenuItem.Click += handler;
             }
         }
     }
@@ -224,16 +224,16 @@ public partial class Form1 : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value1 = new EventHandler(SignToolStripMenuItem_Click);
+            EventHandler handler = new EventHandler(SignToolStripMenuItem_Click);
             if (_SignToolStripMenuItem is not null)
             {
-                _SignToolStripMenuItem.Click -= value1;
+                _SignToolStripMenuItem.Click -= handler;
             }
 
             _SignToolStripMenuItem = value;
             if (_SignToolStripMenuItem is not null)
             {
-                _SignToolStripMenuItem.Click += value1;
+                _SignToolStripMenuItem.Click += handler;
             }
         }
     }
@@ -253,16 +253,16 @@ public partial class Form1 : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value1 = new EventHandler(RoundToolStripMenuItem_Click);
+            EventHandler handler = new EventHandler(RoundToolStripMenuItem_Click);
             if (_RoundToolStripMenuItem is not null)
             {
-                _RoundToolStripMenuItem.Click -= value1;
+                _RoundToolStripMenuItem.Click -= handler;
             }
 
             _RoundToolStripMenuItem = value;
             if (_RoundToolStripMenuItem is not null)
             {
-                _RoundToolStripMenuItem.Click += value1;
+                _RoundToolStripMenuItem.Click += handler;
             }
         }
     }
@@ -282,16 +282,16 @@ public partial class Form1 : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value1 = new EventHandler(CloseToolStripMenuItem_Click);
+            EventHandler handler = new EventHandler(CloseToolStripMenuItem_Click);
             if (_CloseToolStripMenuItem is not null)
             {
-                _CloseToolStripMenuItem.Click -= value1;
+                _CloseToolStripMenuItem.Click -= handler;
             }
 
             _CloseToolStripMenuItem = value;
             if (_CloseToolStripMenuItem is not null)
             {
-                _CloseToolStripMenuItem.Click += value1;
+                _CloseToolStripMenuItem.Click += handler;
             }
         }
     }

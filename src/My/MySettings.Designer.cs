@@ -1,8 +1,3 @@
-using System.Runtime.CompilerServices;
-using System.Threading;
-using Microsoft.VisualBasic.CompilerServices;
-using MySettingsProperty = WindowsApplication1.My.MySettingsProperty;
-
 namespace WindowsApplication1.My;
 
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
@@ -21,7 +16,7 @@ internal sealed class MySettings : global::System.Configuration.ApplicationSetti
 
     private static bool addedHandler;
 
-    private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+    private static object addedHandlerLockObject = new object();
 
     public static MySettings Default
     {
@@ -29,23 +24,12 @@ internal sealed class MySettings : global::System.Configuration.ApplicationSetti
         {
             if (!addedHandler)
             {
-                object obj = addedHandlerLockObject;
-                ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                bool flag0 = false;
-                try
+                lock (addedHandlerLockObject)
                 {
-                    Monitor.Enter(obj, ref flag0);
                     if (!addedHandler)
                     {
                         MyProject.Application.Shutdown += AutoSaveSettings;
                         addedHandler = true;
-                    }
-                }
-                finally
-                {
-                    if (flag0)
-                    {
-                        Monitor.Exit(obj);
                     }
                 }
             }
